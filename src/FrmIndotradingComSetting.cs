@@ -81,6 +81,51 @@ namespace Obsalin
             Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
         }
 
+        private void Username_TextChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.Username = Username.Text;
+        }
+
+        private void Password_TextChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.Password = Password.Text;
+        }
+
+        private void IntervalListMin_TextChanged(object sender, EventArgs e)
+        {
+            if (int.TryParse(IntervalListMin.Text, out int seconds)) Session.Cfg.IntervalListMin = seconds;
+        }
+
+        private void IntervalListMax_TextChanged(object sender, EventArgs e)
+        {
+            if (int.TryParse(IntervalListMax.Text, out int seconds)) Session.Cfg.IntervalListMax = seconds;
+        }
+
+        private void IntervalNextPageMin_TextChanged(object sender, EventArgs e)
+        {
+            if (int.TryParse(IntervalNextPageMin.Text, out int seconds)) Session.Cfg.IntervalNextPageMin = seconds;
+        }
+
+        private void IntervalNextPageMax_TextChanged(object sender, EventArgs e)
+        {
+            if (int.TryParse(IntervalNextPageMax.Text, out int seconds)) Session.Cfg.IntervalNextPageMax = seconds;
+        }
+
+        private void IntervalDetailMin_TextChanged(object sender, EventArgs e)
+        {
+            if (int.TryParse(IntervalDetailMin.Text, out int seconds)) Session.Cfg.IntervalDetailMin = seconds;
+        }
+
+        private void IntervalDetailMax_TextChanged(object sender, EventArgs e)
+        {
+            if (int.TryParse(IntervalDetailMax.Text, out int seconds)) Session.Cfg.IntervalDetailMax = seconds;
+        }
+
+        private void FilterUrls_TextChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.FilterUrls = FilterUrls.Text;
+        }
+
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
             if (SdhInit) SetFilterPhoneInitial();

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Obsalin
+{
+    public static class App
+    {
+        // The open forms that are translated.
+        public static List<Form> TranslateForms { get; } = new List<Form>();
+
+        public static void Debug(string message, string source)
+        {
+            Console.WriteLine(source + ": " + message);
+        }
+    }
+}
