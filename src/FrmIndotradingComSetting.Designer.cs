@@ -149,7 +149,7 @@ namespace Obsalin
             this.ClientSize = new Size(520, 480);
             this.Controls.Add(this.Tab1);
             this.Controls.Add(this.BtnReset);
-            this.Load += new EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new EventHandler(this.FrmIndotradingComSetting_Load);
         }
     }
 }
