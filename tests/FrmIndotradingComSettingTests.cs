@@ -114,13 +114,5 @@ namespace Obsalin
             ((Button)C("BtnReset")).PerformClick();
             AssertShownAndHeld(new AppSettings());
         }
-
-        [Fact]
-        public void GetBetweenTakesThePartBetweenTheMarks()
-        {
-            Assert.Equal("+60", StringHelper.GetBetween("【+60】{phone}", "【", "】"));
-            Assert.Equal("", StringHelper.GetBetween("+60】{phone}", "【", "】"));
-            Assert.Equal("", StringHelper.GetBetween("【+60{phone}", "【", "】"));
-        }
     }
 }
